@@ -1,0 +1,79 @@
+using UnityEngine;
+using Xunit;
+
+// The stand-in's scene is shared, so the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+// Each test starts from the example's scene after Start.
+public class ProgramTests
+{
+	public ProgramTests()
+	{
+		GameObject.scene.Clear();
+		Program.Build();
+		Program.Send("Awake");
+		Program.Send("Start");
+	}
+
+	static Transform At(string name) => GameObject.Find(name).transform;
+
+	static string Label(int a) => GameObject.Find("text" + a).GetComponent<EasyFontTextMesh>().Text;
+
+	[Fact]
+	public void ScreenAnchorPinsBottomCorners()
+	{
+		// 8 ahead, a 60° view on 800×600 spans ±4.62 up and down, ±6.16 across.
+		Assert.Equal("(-6.16, -4.62, 8.00) (6.16, -4.62, 8.00) (0.00, 0.00, 0.00)", $"{At("anchor1").position} {At("anchor2").position} {At("anchor0").position}");
+	}
+
+	[Fact]
+	public void WindWaveAnimatorFrameMovesWave()
+	{
+		Program.Frame();
+		Vector4 wave = GameObject.Find("grass").GetComponent<Renderer>().material.GetVector("_WaveAndDistance");
+		Assert.InRange(wave.x, 1e-9f, 0.004f);
+		Assert.InRange(wave.y, -0.004f, -1e-9f);
+		Assert.Equal((0f, 2f), (wave.z, wave.w));
+	}
+
+	[Fact]
+	public void TapStepsOptionAndWraps()
+	{
+		Assert.Equal(("easy", "low"), (Label(0), Label(1)));
+		foreach (string expected in new[] { "medium", "high", "low" })
+		{
+			Program.Tap("1");
+			Assert.Equal(("easy", expected), (Label(0), Label(1)));
+		}
+	}
+
+	[Fact]
+	public void TapsThatChangeNoLabel()
+	{
+		GameManager.me.option.Add(new Option { name = { "only" } });
+		new GameObject("2");
+		new GameObject("text2").AddComponent<EasyFontTextMesh>();
+		new GameObject("buy");
+		Program.Tap("2");
+		Program.Tap("nothing");
+		Program.Tap("buy");
+		GameObject.Find("menu").GetComponent<menuoption>().ready = false;
+		Program.Tap("0");
+		Assert.Equal(("easy", "low", "only"), (Label(0), Label(1), Label(2)));
+	}
+
+	[Fact]
+	public void HotEnableBouncesScale()
+	{
+		for (int frame = 1; frame <= 50; frame++)
+		{
+			Program.Frame();
+			Vector3 scale = At("bounce").localScale;
+			Assert.InRange(scale.x, 2, 2.5f);
+			if (frame % 25 == 0)
+			{
+				Assert.Equal(frame == 25 ? "(2.50, 2.50, 2.50)" : "(2.00, 2.00, 2.00)", scale.ToString());
+			}
+		}
+	}
+}
