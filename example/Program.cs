@@ -69,11 +69,13 @@ public static class Program
 	// A tap on the object of that name, or on nothing, as EasyTouch picks it.
 	public static void Tap(string name) => Send("On_TouchStart", new Gesture { pickObject = GameObject.Find(name) });
 
+	public static string Label(int a) => GameObject.Find("text" + a).GetComponent<EasyFontTextMesh>().Text;
+
 	static void PrintLabels()
 	{
-		for (int a = 0; GameObject.Find("text" + a) != null; a++)
+		for (int a = 0; a < GameManager.me.option.Count; a++)
 		{
-			Console.WriteLine("text" + a + ": " + GameObject.Find("text" + a).GetComponent<EasyFontTextMesh>().Text);
+			Console.WriteLine("text" + a + ": " + Label(a));
 		}
 	}
 }

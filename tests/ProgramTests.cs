@@ -17,8 +17,6 @@ public class ProgramTests
 
 	static Transform At(string name) => GameObject.Find(name).transform;
 
-	static string Label(int a) => GameObject.Find("text" + a).GetComponent<EasyFontTextMesh>().Text;
-
 	[Fact]
 	public void ScreenAnchorPinsBottomCorners()
 	{
@@ -39,11 +37,11 @@ public class ProgramTests
 	[Fact]
 	public void TapStepsOptionAndWraps()
 	{
-		Assert.Equal(("easy", "low"), (Label(0), Label(1)));
+		Assert.Equal(("easy", "low"), (Program.Label(0), Program.Label(1)));
 		foreach (string expected in new[] { "medium", "high", "low" })
 		{
 			Program.Tap("1");
-			Assert.Equal(("easy", expected), (Label(0), Label(1)));
+			Assert.Equal(("easy", expected), (Program.Label(0), Program.Label(1)));
 		}
 	}
 
@@ -59,7 +57,7 @@ public class ProgramTests
 		Program.Tap("buy");
 		GameObject.Find("menu").GetComponent<menuoption>().ready = false;
 		Program.Tap("0");
-		Assert.Equal(("easy", "low", "only"), (Label(0), Label(1), Label(2)));
+		Assert.Equal(("easy", "low", "only"), (Program.Label(0), Program.Label(1), Program.Label(2)));
 	}
 
 	[Fact]
