@@ -10,10 +10,7 @@ public static class Program
 		Send("Awake");
 		Send("Start");
 		PrintLabels();
-		for (int frame = 0; frame < 25; frame++)
-		{
-			Frame();
-		}
+		Frame(51);
 		foreach (string name in new[] { "anchor1", "anchor2", "anchor0" })
 		{
 			Console.WriteLine(name + ": " + GameObject.Find(name).transform.position);
@@ -59,11 +56,14 @@ public static class Program
 		}
 	}
 
-	// One frame of 0.02 s.
-	public static void Frame()
+	// Frames of 0.02 s.
+	public static void Frame(int count = 1)
 	{
 		Time.deltaTime = 0.02f;
-		Send("Update");
+		for (int frame = 0; frame < count; frame++)
+		{
+			Send("Update");
+		}
 	}
 
 	// A tap on the object of that name, or on nothing, as EasyTouch picks it.

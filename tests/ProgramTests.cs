@@ -37,7 +37,7 @@ public class ProgramTests
 	[Fact]
 	public void TapStepsOptionAndWraps()
 	{
-		Assert.Equal(("easy", "low"), (Program.Label(0), Program.Label(1)));
+		Program.Frame(51);
 		foreach (string expected in new[] { "medium", "high", "low" })
 		{
 			Program.Tap("1");
@@ -48,6 +48,9 @@ public class ProgramTests
 	[Fact]
 	public void TapsThatChangeNoLabel()
 	{
+		// A tap in the first second is ignored.
+		Program.Tap("0");
+		Program.Frame(51);
 		GameManager.me.option.Add(new Option { name = { "only" } });
 		new GameObject("2");
 		new GameObject("text2").AddComponent<EasyFontTextMesh>();
@@ -55,8 +58,6 @@ public class ProgramTests
 		Program.Tap("2");
 		Program.Tap("nothing");
 		Program.Tap("buy");
-		GameObject.Find("menu").GetComponent<menuoption>().ready = false;
-		Program.Tap("0");
 		Assert.Equal(("easy", "low", "only"), (Program.Label(0), Program.Label(1), Program.Label(2)));
 	}
 
