@@ -12,9 +12,9 @@ public class HotEnable   : MonoBehaviour
 
 		TweenParms parms = new TweenParms ();
 		// Only the x scale is read, so y and z are driven from it too.
-		float scalepercent = this.gameObject.transform.localScale.x;
+		float scale = this.gameObject.transform.localScale.x;
 			// Relative tween: adds a quarter of the x scale, e.g. 2 grows by 0.5.
-			parms.Prop ("localScale", new Vector3 (scalepercent * 0.25f, scalepercent * 0.25f, scalepercent * 0.25f), true);
+			parms.Prop ("localScale", new Vector3 (scale * 0.25f, scale * 0.25f, scale * 0.25f), true);
 		                        
 			parms.Ease (EaseType.EaseInOutBounce);
 			parms.Loops (1000, LoopType.Yoyo);

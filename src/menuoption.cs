@@ -47,17 +47,17 @@ public class menuoption : MonoBehaviour
 	/// Advances the option's active index by one, wrapping from the last name back to 0, then
 	/// updates its label.
 	/// </summary>
-	private void refresh (int me)
+	private void refresh (int index)
 	{
 
 		// With a single name, active stays 0 on every tap.
-		if (GameManager.me.option [me].name.Count - 1 == GameManager.me.option [me].active) {
-			GameManager.me.option [me].active = 0;
+		if (GameManager.me.option [index].name.Count - 1 == GameManager.me.option [index].active) {
+			GameManager.me.option [index].active = 0;
 		} else {
-			GameManager.me.option[me].active = GameManager.me.option[me].active + 1; 
+			GameManager.me.option[index].active = GameManager.me.option[index].active + 1; 
 		}
 
-		GameObject.Find ("text"+me).GetComponent<EasyFontTextMesh> ().Text = ""+GameManager.me.option [me].name [GameManager.me.option [me].active];
+		GameObject.Find ("text"+index).GetComponent<EasyFontTextMesh> ().Text = ""+GameManager.me.option [index].name [GameManager.me.option [index].active];
 	}
 	
 
