@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 /// <summary>
 /// When settings auto-apply: on Start, on Awake, or never.
 /// </summary>

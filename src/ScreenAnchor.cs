@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Empty placeholder for button controls; attaching it adds no behaviour.
+/// Pins this object to a bottom corner of the screen, as type says, on Start.
 /// </summary>
 [System.Serializable]
 public class ScreenAnchor : MonoBehaviour {
